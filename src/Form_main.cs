@@ -278,10 +278,14 @@ namespace GSM
             // Needs two lines since the first two are header lines and are blanked below.
             if (lst_tmp.Count < 2)
                 return;
+            lst_file2.Clear();
+            lst_band.Clear();
+            lst_bcch.Clear();
+            lst_bcch_trx.Clear();
+            lst_Sector.Clear();
+            lst_co_cell.Clear();
             lst_tmp[0] = lst_tmp[0].Replace(lst_tmp[0], "");
             lst_tmp[1] = lst_tmp[1].Replace(lst_tmp[1], "");
-            // lst_file2 and the typed lists are not cleared here, so loading file 2 again appends
-            // to the earlier data.
             foreach (string carier in lst_tmp)
             {
                 foreach (string item in carier.Split(',', '\n', '\t'))// transfert each symbol(string) to element of array(list)
