@@ -114,14 +114,17 @@ namespace GSM
             lst_tmp[0] = lst_tmp[0].Replace(lst_tmp[0], "");
             foreach (string carier in lst_tmp)
             {
-                // Rows are flattened; any row with an empty cell shifts every later token out of
-                // its six-field slot.
+                // Rows are flattened; a non-empty line adds all its cells, empty ones too, so each
+                // token keeps its six-field slot.
                 foreach (string item in carier.Split(',', '\n', '\t'))// transfert each symbol(string) to element of array(list)
                 {
-                    if (item.Trim() != "")
+                    if (carier.Trim() != "")
                         lst_file1.Add(item);
                 }
             }
+            // A short last row is filled with empty fields, so it is blanked and skipped below.
+            while (lst_file1.Count % 6 != 0)
+                lst_file1.Add("");
             // Must run before the column loops: rows with a non-numeric field become "" and are
             // skipped below.
             delet_string_file1();
@@ -147,7 +150,8 @@ namespace GSM
             }
             for (int i = 0; i < Length; i++)
             {
-                if (lst_file1[i] != "")
+                // A kept row has a numeric victim, so its source is added even when empty.
+                if (lst_file1[i - i % 6] != "")
                 {
                     if ((i%6) == 2)
                     {
@@ -207,8 +211,7 @@ namespace GSM
                             if (j == 0)
                             {
                                 if (lst_file1[i] != "")lst_file1[i] = lst_file1[i].Replace(lst_file1[i], "");
-                                // Reaches up to i + 5; a trailing row with fewer than six tokens
-                                // throws ArgumentOutOfRangeException.
+                                // Reaches up to i + 5; file1 fills the last row to six tokens.
                                 if (lst_file1[i + 1] != "") lst_file1[i + 1] = lst_file1[i + 1].Replace(lst_file1[i + 1], "");
                                 if (lst_file1[i + 2] != "") lst_file1[i + 2] = lst_file1[i + 2].Replace(lst_file1[i + 2], "");
                                 if (lst_file1[i + 3] != "") lst_file1[i + 3] = lst_file1[i + 3].Replace(lst_file1[i + 3], "");
@@ -290,11 +293,20 @@ namespace GSM
             {
                 foreach (string item in carier.Split(',', '\n', '\t'))// transfert each symbol(string) to element of array(list)
                 {
-                    if (item.Trim() != "")
+                    if (carier.Trim() != "")
                         lst_file2.Add(item);
                 }
             }
+            // As in file 1, a short last row is filled with empty fields, and a row whose sector,
+            // band, BCCH or BCCH TRX is not a number is blanked, so both are skipped below.
+            while (lst_file2.Count % 30 != 0)
+                lst_file2.Add("");
             Length = lst_file2.Count();//get number of elements in array(list)
+            for (int i = 0; i < Length; i += 30)
+            {
+                if (!int.TryParse(lst_file2[i], out int sector) || !is_int(lst_file2[i + 1].Replace(" BAND", "")) || !is_int(lst_file2[i + 10]) || !is_int(lst_file2[i + 11]))
+                    lst_file2[i] = lst_file2[i + 1] = lst_file2[i + 10] = lst_file2[i + 11] = "";
+            }
 
             for (int i = k_Sec; i < Length; i++)
             {
@@ -358,23 +370,23 @@ namespace GSM
         }
 
         /// <summary>
-        /// Shows the first six rows of file 1; throws if fewer than six were loaded.
+        /// Shows the first six rows of file 1, or as many as were loaded.
         /// </summary>
         private void BT_add1_Click(object sender, EventArgs e)
         {
-            for (int i=0;i<6; i++)
+            for (int i=0;i<6 && i<lst_Victim.Count; i++)
             {
                 LB_lst1.Items.Add(lst_Victim[i]+" - "+ lst_Interf[i]+" - "+ lst_Source[i]+" - "+ lst_Count[i]+" - "+ lst_Mean[i]+" - "+ lst_STD[i]);
             }
         }
 
         /// <summary>
-        /// Shows the first six rows of file 2 as band, BCCH, BCCH TRX, sector, co-cell; throws if
-        /// fewer than six were loaded.
+        /// Shows the first six rows of file 2 as band, BCCH, BCCH TRX, sector, co-cell, or as many
+        /// as were loaded.
         /// </summary>
         private void BT_add2_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < 6 && i < lst_band.Count; i++)
             {
                 LB_lst2.Items.Add(lst_band[i] + " - " + lst_bcch[i] + " - " + lst_bcch_trx[i] + " - " + lst_Sector[i] + " - " + lst_co_cell[i]);
             }

@@ -119,38 +119,43 @@ namespace GSM.Tests
         }
 
         [Fact]
-        public void File1_lists_six_numeric_rows_and_a_cancel_keeps_them()
+        public void File1_lists_six_numeric_rows_in_place_and_a_cancel_keeps_them()
         {
             picks.Enqueue(csv("Victim,Interferer,Source,Count,Mean,STD",
-                "1,11,S1,21,31,41", "abc,12,S2,22,32,42", "3,13,S3,23,33,43", "4,14,S4,24,34,44",
-                "5,15,S5,25,35,45", "6,16,S6,26,36,46", "7,17,S7,27,37,47", "8,18,S8,28,38,48"));
+                "1,11,S1,21,31,41", "abc,12,S2,22,32,42", "3,13,,23,33,43", "4,14,S4,24,34,44", "9,,S9,29,39,49",
+                "5,15,S5,25,35,45", "6,16,S6,26,36,46", "7,17,S7,27,37,47", "8,18,S8,28,38,48", "10,x"));
             picks.Enqueue(null);
 
+            click("BT_add1");
             click("file1ToolStripMenuItem");
             click("BT_add1");
             click("file1ToolStripMenuItem");
             click("BT_add1");
 
-            string[] rows = { "1 - 11 - S1 - 21 - 31 - 41", "3 - 13 - S3 - 23 - 33 - 43", "4 - 14 - S4 - 24 - 34 - 44",
+            string[] rows = { "1 - 11 - S1 - 21 - 31 - 41", "3 - 13 -  - 23 - 33 - 43", "4 - 14 - S4 - 24 - 34 - 44",
                 "5 - 15 - S5 - 25 - 35 - 45", "6 - 16 - S6 - 26 - 36 - 46", "7 - 17 - S7 - 27 - 37 - 47" };
             Assert.Equal(rows.Concat(rows), items("LB_lst1"));
             Assert.Empty(picks);
         }
 
         [Fact]
-        public void File2_lists_the_last_file_and_a_short_file_changes_nothing()
+        public void File2_lists_the_last_file_in_place_and_a_short_file_changes_nothing()
         {
             picks.Enqueue(csv(new[] { "h1", "h2" }.Concat(Enumerable.Range(100, 7).Select(file2_row)).ToArray()));
-            picks.Enqueue(csv(new[] { "h1", "h2" }.Concat(Enumerable.Range(200, 7).Select(file2_row)).ToArray()));
+            string[] second = new[] { "h1", "h2" }.Concat(Enumerable.Range(200, 8).Select(file2_row)).Concat(new[] { "300,x" }).ToArray();
+            second[3] = second[3].Replace(",x5,", ",,");
+            second[4] = second[4].Replace(",60,", ",n/a,");
+            picks.Enqueue(csv(second));
             picks.Enqueue(csv("h1"));
 
+            click("BT_add2");
             click("file2ToolStripMenuItem");
             click("file2ToolStripMenuItem");
             click("BT_add2");
             click("file2ToolStripMenuItem");
             click("BT_add2");
 
-            string[] rows = Enumerable.Range(200, 6).Select(s => "900 - 60 - 61 - " + s + " - " + (s + 6)).ToArray();
+            string[] rows = new[] { 200, 201, 203, 204, 205, 206 }.Select(s => "900 - 60 - 61 - " + s + " - " + (s + 6)).ToArray();
             Assert.Equal(rows.Concat(rows), items("LB_lst2"));
             Assert.Empty(picks);
         }
