@@ -65,22 +65,11 @@ namespace GSM
         private void load_file()
         {
             lst_tmp.Clear();
-            string filepath = "";
-            string folder = "";
-            string fileName_ext = "";
-            string fileName = "";
-            string fileExt = "";
             OpenFileDialog fd = new OpenFileDialog();
             fd.Multiselect = false;
             fd.Filter = "CSV Files (*.csv*)|*.CSV";
             if (fd.ShowDialog() == DialogResult.OK)
             {
-                fileExt = fd.FileName;
-                filepath = Path.GetFullPath(fileExt);
-                folder = Path.GetDirectoryName(fileExt);
-                fileName_ext = Path.GetFileName(fileExt);
-                fileName = Path.GetFileNameWithoutExtension(fileExt);
-
                 lst_tmp.AddRange(System.IO.File.ReadAllLines(fd.FileName));
             }
         }
