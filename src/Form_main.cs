@@ -261,10 +261,6 @@ namespace GSM
         private void file2()
         {
             int Length = 0;
-            int k_Sec = 0;
-            int k_band = 0;
-            int k_bcch = 0;
-            int k_bcch_trx = 0;
 
             load_file();
             // Needs two lines since the first two are header lines and are blanked below.
@@ -297,7 +293,7 @@ namespace GSM
                     lst_file2[i] = lst_file2[i + 1] = lst_file2[i + 10] = lst_file2[i + 11] = "";
             }
 
-            for (int i = k_Sec; i < Length; i++)
+            for (int i = 0; i < Length; i++)
             {
                 if ((i%30)==0)
                 {
@@ -309,7 +305,7 @@ namespace GSM
                     }
                 }
             }
-            for (int i = k_band; i < Length; i++)
+            for (int i = 0; i < Length; i++)
             {
                 if ((i%30)==1)
                 {
@@ -322,7 +318,7 @@ namespace GSM
                     }
                 }
             }
-            for (int i = k_bcch; i < Length; i++)
+            for (int i = 0; i < Length; i++)
             {
                 if((i%30)==10)
                 {
@@ -332,7 +328,7 @@ namespace GSM
                     }
                 }
             }
-            for (int i = k_bcch_trx; i < Length; i++)
+            for (int i = 0; i < Length; i++)
             {
                 if((i%30)==11)
                 {
