@@ -195,7 +195,7 @@ namespace GSM
                     {
                         // A token already blanked fails the parse too, so the row is blanked
                         // again, which changes nothing.
-                        if (!is_int(lst_file1[i]))
+                        if (!is_number(lst_file1[i]))
                         {
                             if (j == 0)
                             {
@@ -289,7 +289,7 @@ namespace GSM
             Length = lst_file2.Count();//get number of elements in array(list)
             for (int i = 0; i < Length; i += 30)
             {
-                if (!int.TryParse(lst_file2[i], out int sector) || !is_int(lst_file2[i + 1].Replace(" BAND", "")) || !is_int(lst_file2[i + 10]) || !is_int(lst_file2[i + 11]))
+                if (!int.TryParse(lst_file2[i], out int sector) || !is_number(lst_file2[i + 1].Replace(" BAND", "")) || !is_number(lst_file2[i + 10]) || !is_number(lst_file2[i + 11]))
                     lst_file2[i] = lst_file2[i + 1] = lst_file2[i + 10] = lst_file2[i + 11] = "";
             }
 
@@ -342,10 +342,9 @@ namespace GSM
         }
 
         /// <summary>
-        /// Despite its name it accepts any string double.TryParse takes under the current culture,
-        /// decimals included.
+        /// Accepts any string double.TryParse takes under the current culture, decimals included.
         /// </summary>
-        bool is_int(string value)
+        bool is_number(string value)
         {
             double d = 0;
             bool p = double.TryParse(value, out d);
