@@ -289,7 +289,7 @@ namespace GSM
             Length = lst_file2.Count();//get number of elements in array(list)
             for (int i = 0; i < Length; i += 30)
             {
-                if (!int.TryParse(lst_file2[i], out int sector) || !is_number(lst_file2[i + 1].Replace(" BAND", "")) || !is_number(lst_file2[i + 10]) || !is_number(lst_file2[i + 11]))
+                if (!int.TryParse(lst_file2[i], out _) || !is_number(lst_file2[i + 1].Replace(" BAND", "")) || !is_number(lst_file2[i + 10]) || !is_number(lst_file2[i + 11]))
                     lst_file2[i] = lst_file2[i + 1] = lst_file2[i + 10] = lst_file2[i + 11] = "";
             }
 
@@ -346,11 +346,7 @@ namespace GSM
         /// </summary>
         bool is_number(string value)
         {
-            double d = 0;
-            bool p = double.TryParse(value, out d);
-            if (p)
-                return true;
-            else return false;
+            return double.TryParse(value, out _);
         }
 
         /// <summary>
