@@ -142,7 +142,7 @@ namespace GSM
                 {
                     if ((i%6) == 2)
                     {
-                        lst_Source.Add((lst_file1[i]));
+                        lst_Source.Add(lst_file1[i]);
                     }
                 }
             }
@@ -229,7 +229,7 @@ namespace GSM
                                 if (lst_file1[i - 2] != "") lst_file1[i - 2] = lst_file1[i - 2].Replace(lst_file1[i - 2], "");
                                 if (lst_file1[i - 3] != "") lst_file1[i - 3] = lst_file1[i - 3].Replace(lst_file1[i - 3], "");
                                 if (lst_file1[i - 4] != "") lst_file1[i - 4] = lst_file1[i - 4].Replace(lst_file1[i - 4], "");
-                                if (lst_file1[i ] != "") lst_file1[i - 0] = lst_file1[i - 0].Replace(lst_file1[i - 0], "");
+                                if (lst_file1[i] != "") lst_file1[i] = lst_file1[i].Replace(lst_file1[i], "");
                                 if (lst_file1[i + 1] != "") lst_file1[i + 1] = lst_file1[i + 1].Replace(lst_file1[i + 1], "");
                             }
                             if (j == 5)
